@@ -1,0 +1,9 @@
+using UnityEngine;
+public class MASHApplication
+{
+	public static int MainMenuDisplayCount;
+	public static void LoadLevel(string name)
+	{
+		Application.LoadLevel(name);
+	}
+}
