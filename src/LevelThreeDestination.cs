@@ -3,7 +3,6 @@ using DG.Tweening;
 public class LevelThreeDestination : MonoBehaviour
 {
     public GameplayController gpC;
-    public LevelThreeDestination() { }
     private void Awake()
     {
         // Replaces any Inspector-assigned controller; stays null if the scene has none.
