@@ -1,11 +1,11 @@
 using UnityEngine;
 public class AdInitializer
 {
-	public static void ShowGameCompleteScreenAdd()
+	public static void ShowGameCompleteScreenAd()
 	{
 		Ads.Show("GameComplete");
 	}
-	public static void ShowStartButtonPressAdd()
+	public static void ShowStartButtonPressAd()
 	{
 		Ads.Show("Start");
 	}

@@ -42,7 +42,7 @@ public class MainMenuButtons : MonoBehaviour
 	
 	public void ShowGameCompleteAd()
 	{
-		AdInitializer.ShowGameCompleteScreenAdd();
+		AdInitializer.ShowGameCompleteScreenAd();
 	}
 	public void StoreButtonPressed()
 	{
@@ -57,7 +57,7 @@ public class MainMenuButtons : MonoBehaviour
 	}
 	public void StartButtonPressed()
 	{
-		AdInitializer.ShowStartButtonPressAdd();
+		AdInitializer.ShowStartButtonPressAd();
 		MASHApplication.LoadLevel("LevelSelection");
 	}
 	public void CloseRateUs()
